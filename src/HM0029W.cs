@@ -93,6 +93,12 @@ namespace H0291MT
 			}
 		}
 
+		// The type-name field takes input only while the type box is ticked.
+		private void ChkSyobetu_CheckedChanged(object sender, EventArgs e)
+		{
+			txtSyubetu_Nm.Enabled = ChkSyobetu.Checked;
+		}
+
 		internal virtual Label Label3 { get; set; }
 		/// <summary>
 		/// txtName and txtSyubetu_Nm are separate from the numbered series and are not part of the
@@ -173,5 +179,17 @@ namespace H0291MT
 		internal virtual NnsTextBox.NnsTextBox TxtC75 { get; set; }
 		internal virtual NnsTextBox.NnsTextBox TxtC74 { get; set; }
 		internal virtual NnsTextBox.NnsTextBox TxtC73 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC72 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC71 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC70 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC69 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC68 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC67 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC66 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC65 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC64 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC63 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC62 { get; set; }
+		internal virtual NnsTextBox.NnsTextBox TxtC61 { get; set; }
 	}
 }

@@ -1,0 +1,4 @@
+// The program's code module; the change form imports it but uses none of its members.
+public static class Create_Cd
+{
+}
