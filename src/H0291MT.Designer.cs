@@ -111,7 +111,7 @@ namespace H0291MT
 
 		internal virtual System.Windows.Forms.CheckBox ChkT29 { get { return _ChkT29; } set { _ChkT29 = value; } }
 
-		internal virtual System.Windows.Forms.CheckBox CheckBox28 { get { return _CheckBox28; } set { _CheckBox28 = value; } }
+		internal virtual System.Windows.Forms.CheckBox ChkM28 { get { return _ChkM28; } set { _ChkM28 = value; } }
 
 		internal virtual System.Windows.Forms.CheckBox ChkT28 { get { return _ChkT28; } set { _ChkT28 = value; } }
 
@@ -227,7 +227,7 @@ namespace H0291MT
 			_ChkM05, _ChkT05, _ChkM06, _ChkT06, _ChkM09, _ChkT09, _ChkM10, _ChkT10, _ChkM11, _ChkT11, _ChkM12, _ChkT12,
 			_ChkM13, _ChkT13, _ChkM14, _ChkT14, _ChkM15, _ChkT15, _ChkM16, _ChkT16, _ChkM17, _ChkT17, _ChkM18, _ChkT18,
 			_ChkM19, _ChkT19, _ChkM20, _ChkT20, _ChkM22, _ChkT22, _ChkM23, _ChkT23, _ChkM24, _ChkT24, _ChkM25, _ChkT25,
-			_ChkM26, _ChkT26, _ChkM27, _ChkT27, _CheckBox28, _ChkT28, _ChkM29, _ChkT29, _ChkM30, _ChkT30, _ChkM31, _ChkT31,
+			_ChkM26, _ChkT26, _ChkM27, _ChkT27, _ChkM28, _ChkT28, _ChkM29, _ChkT29, _ChkM30, _ChkT30, _ChkM31, _ChkT31,
 			_ChkM32, _ChkT32, _ChkM33, _ChkT33, _ChkM34, _ChkT34, _ChkM35, _ChkT35, _ChkM36, _ChkT36, _ChkM37, _ChkT37,
 			_ChkM38, _ChkT38, _ChkM39, _ChkT39, _ChkM40, _ChkT40, _ChkM42, _ChkT42, _ChkM43, _ChkT43, _ChkM44, _ChkT44,
 			_ChkM45, _ChkT45, _ChkM46, _ChkT46, _ChkM47, _ChkT47, _ChkM48, _ChkT48, _ChkM49, _ChkT49, _ChkM50, _ChkT50,
@@ -273,7 +273,7 @@ namespace H0291MT
 			TxtC25 = Field(nameof(TxtC25)); ChkM25 = Mark(nameof(ChkM25), "M"); ChkT25 = Mark(nameof(ChkT25), "T");
 			TxtC26 = Field(nameof(TxtC26)); ChkM26 = Mark(nameof(ChkM26), "M"); ChkT26 = Mark(nameof(ChkT26), "T");
 			TxtC27 = Field(nameof(TxtC27)); ChkM27 = Mark(nameof(ChkM27), "M"); ChkT27 = Mark(nameof(ChkT27), "T");
-			TxtC28 = Field(nameof(TxtC28)); CheckBox28 = Mark(nameof(CheckBox28), "M"); ChkT28 = Mark(nameof(ChkT28), "T");
+			TxtC28 = Field(nameof(TxtC28)); ChkM28 = Mark(nameof(ChkM28), "M"); ChkT28 = Mark(nameof(ChkT28), "T");
 			TxtC29 = Field(nameof(TxtC29)); ChkM29 = Mark(nameof(ChkM29), "M"); ChkT29 = Mark(nameof(ChkT29), "T");
 			TxtC30 = Field(nameof(TxtC30)); ChkM30 = Mark(nameof(ChkM30), "M"); ChkT30 = Mark(nameof(ChkT30), "T");
 			TxtC31 = Field(nameof(TxtC31)); ChkM31 = Mark(nameof(ChkM31), "M"); ChkT31 = Mark(nameof(ChkT31), "T");
