@@ -223,7 +223,7 @@ namespace H0291MT
 
 		internal virtual System.Windows.Forms.CheckBox ChkT79 { get { return _ChkT79; } set { _ChkT79 = value; } }
 
-		private System.Windows.Forms.CheckBox _ChkSyobetu,
+		private System.Windows.Forms.CheckBox _ChkSyubetu,
 			_ChkM05, _ChkT05, _ChkM06, _ChkT06, _ChkM09, _ChkT09, _ChkM10, _ChkT10, _ChkM11, _ChkT11, _ChkM12, _ChkT12,
 			_ChkM13, _ChkT13, _ChkM14, _ChkT14, _ChkM15, _ChkT15, _ChkM16, _ChkT16, _ChkM17, _ChkT17, _ChkM18, _ChkT18,
 			_ChkM19, _ChkT19, _ChkM20, _ChkT20, _ChkM22, _ChkT22, _ChkM23, _ChkT23, _ChkM24, _ChkT24, _ChkM25, _ChkT25,
@@ -243,7 +243,7 @@ namespace H0291MT
 		{
 			Label3 = Put(new System.Windows.Forms.Label { Text = "名称" }, nameof(Label3), 12, 12, 80);
 			txtName = Put(new NnsTextBox.NnsTextBox(), nameof(txtName), 96, 12, 300);
-			ChkSyobetu = Put(new System.Windows.Forms.CheckBox { Text = "種別" }, nameof(ChkSyobetu), 12, 40, 80);
+			ChkSyubetu = Put(new System.Windows.Forms.CheckBox { Text = "種別" }, nameof(ChkSyubetu), 12, 40, 80);
 			txtSyubetu_Nm = Put(new NnsTextBox.NnsTextBox { Enabled = false }, nameof(txtSyubetu_Nm), 96, 40, 300);
 			ChkHeder = Put(new System.Windows.Forms.CheckBox { Text = "ヘッダ" }, nameof(ChkHeder), 12, 68, 120);
 			TxtC01 = Field(nameof(TxtC01));

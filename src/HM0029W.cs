@@ -47,7 +47,7 @@ namespace H0291MT
 		internal virtual CheckBox ChkM62 { get; set; }
 		internal virtual CheckBox ChkT62 { get; set; }
 		/// <summary>
-		/// Apart from ChkSyobetu, setting these boxes attaches no handler, so any event wiring for
+		/// Apart from ChkSyubetu, setting these boxes attaches no handler, so any event wiring for
 		/// them has to be done where they are assigned.
 		/// </summary>
 		internal virtual CheckBox ChkHeder { get; set; }
@@ -57,11 +57,11 @@ namespace H0291MT
 		/// one set in code after the designer runs, gets the CheckedChanged handler without a
 		/// separate += call.
 		/// </summary>
-		internal virtual CheckBox ChkSyobetu
+		internal virtual CheckBox ChkSyubetu
 		{
 			get
 			{
-				return _ChkSyobetu;
+				return _ChkSyubetu;
 			}
 
 			// The setter locks on this form instance, so two assignments cannot interleave the
@@ -71,32 +71,32 @@ namespace H0291MT
 			{
 				// A fresh delegate can still unhook the old one: delegates with the same target
 				// and method compare equal, so removal matches the one added earlier.
-				EventHandler handler = new EventHandler(ChkSyobetu_CheckedChanged);
-				if (_ChkSyobetu != null)
+				EventHandler handler = new EventHandler(ChkSyubetu_CheckedChanged);
+				if (_ChkSyubetu != null)
 				{
 					// Detach before replacing so the old box no longer calls this form's handler.
-					// Otherwise a discarded box could still run ChkSyobetu_CheckedChanged and keep
+					// Otherwise a discarded box could still run ChkSyubetu_CheckedChanged and keep
 					// this form reachable.
-					_ChkSyobetu.CheckedChanged -= handler;
+					_ChkSyubetu.CheckedChanged -= handler;
 				}
 
 				// Store the new box before attaching, so a handler run by later events reads the
-				// box that raised them through ChkSyobetu.
-				_ChkSyobetu = value;
+				// box that raised them through ChkSyubetu.
+				_ChkSyubetu = value;
 				// Assigning null is allowed: the old box is detached and nothing is attached.
 				// Assigning the same box again removes the handler and then adds it once, so it is
 				// never attached twice.
-				if (_ChkSyobetu != null)
+				if (_ChkSyubetu != null)
 				{
-					_ChkSyobetu.CheckedChanged += handler;
+					_ChkSyubetu.CheckedChanged += handler;
 				}
 			}
 		}
 
 		// The type-name field takes input only while the type box is ticked.
-		private void ChkSyobetu_CheckedChanged(object sender, EventArgs e)
+		private void ChkSyubetu_CheckedChanged(object sender, EventArgs e)
 		{
-			txtSyubetu_Nm.Enabled = ChkSyobetu.Checked;
+			txtSyubetu_Nm.Enabled = ChkSyubetu.Checked;
 		}
 
 		internal virtual Label Label3 { get; set; }

@@ -30,7 +30,7 @@ public class FormTests
 	public void TypeBoxTurnsTheTypeNameFieldOnAndOff()
 	{
 		var form = new FrmH0291MT_変更();
-		var old = form.ChkSyobetu;
+		var old = form.ChkSyubetu;
 		Assert.False(old.Checked);
 		Assert.False(form.txtSyubetu_Nm.Enabled);
 		old.Checked = true;
@@ -39,7 +39,7 @@ public class FormTests
 		Assert.False(form.txtSyubetu_Nm.Enabled);
 
 		var fresh = new CheckBox();
-		form.ChkSyobetu = fresh;
+		form.ChkSyubetu = fresh;
 		old.Checked = true;
 		Assert.False(form.txtSyubetu_Nm.Enabled);
 		fresh.Checked = true;
