@@ -245,7 +245,7 @@ namespace H0291MT
 			txtName = Put(new NnsTextBox.NnsTextBox(), nameof(txtName), 96, 12, 300);
 			ChkSyubetu = Put(new System.Windows.Forms.CheckBox { Text = "種別" }, nameof(ChkSyubetu), 12, 40, 80);
 			txtSyubetu_Nm = Put(new NnsTextBox.NnsTextBox { Enabled = false }, nameof(txtSyubetu_Nm), 96, 40, 300);
-			ChkHeder = Put(new System.Windows.Forms.CheckBox { Text = "ヘッダ" }, nameof(ChkHeder), 12, 68, 120);
+			ChkHeader = Put(new System.Windows.Forms.CheckBox { Text = "ヘッダ" }, nameof(ChkHeader), 12, 68, 120);
 			TxtC01 = Field(nameof(TxtC01));
 			TxtC02 = Field(nameof(TxtC02));
 			TxtC03 = Field(nameof(TxtC03));

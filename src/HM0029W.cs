@@ -50,7 +50,7 @@ namespace H0291MT
 		/// Apart from ChkSyubetu, setting these boxes attaches no handler, so any event wiring for
 		/// them has to be done where they are assigned.
 		/// </summary>
-		internal virtual CheckBox ChkHeder { get; set; }
+		internal virtual CheckBox ChkHeader { get; set; }
 
 		/// <summary>
 		/// This is the only control with hand-written accessors. Any new box put here, including
